@@ -34,7 +34,7 @@ public class objtex : MonoBehaviour {
 					case 3 :
 					break;
 					case 2 :
-						string  a = renderer.materials[i].GetTexture(0).name;
+						string  a = renderer.materials[i].mainTexture.name;
 						
 						// Resources.Load returns null when no asset matches; the as cast also
 						// gives null for non-textures.
@@ -48,7 +48,7 @@ public class objtex : MonoBehaviour {
 						
 					case 1 :
 						
-						a = renderer.materials[i].GetTexture(0).name;
+						a = renderer.materials[i].mainTexture.name;
 						
 						Texture2D tex1 = Resources.Load("ingame/Brakes") as Texture2D;
 						

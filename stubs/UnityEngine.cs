@@ -9,7 +9,6 @@ public class Texture2D : Texture {}
 public class Material {
 	public Texture mainTexture;
 	public Dictionary<string, Texture> textures = new Dictionary<string, Texture>();
-	public Texture GetTexture(int id) { return mainTexture; }
 	public void SetTexture(string name, Texture tex) { textures[name] = tex; }
 }
 public class Renderer { public Material[] materials; }
