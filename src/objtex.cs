@@ -34,27 +34,27 @@ public class objtex : MonoBehaviour {
 					case 3 :
 					break;
 					case 2 :
-						string  a = renderer.materials[i].mainTexture.name;
+						string  strTexName = renderer.materials[i].mainTexture.name;
 						
 						// Resources.Load returns null when no asset matches; the as cast also
 						// gives null for non-textures.
-						Texture tex = Resources.Load("objtex/" + strResource + "/050/" + a) as Texture;
+						Texture tex = Resources.Load("objtex/" + strResource + "/050/" + strTexName) as Texture;
 						
 						renderer.materials[i].SetTexture("node_2", tex);
 						
-					print(nQty + "  "  + a);
+					print(nQty + "  "  + strTexName);
 						
 						break;
 						
 					case 1 :
 						
-						a = renderer.materials[i].mainTexture.name;
+						strTexName = renderer.materials[i].mainTexture.name;
 						
 						Texture2D tex1 = Resources.Load("ingame/Brakes") as Texture2D;
 						
 						renderer.materials[i].mainTexture = tex1;
 						
-					print(nQty + "  " + a);
+					print(nQty + "  " + strTexName);
 						break;
 						
 					}//switch문 끝
